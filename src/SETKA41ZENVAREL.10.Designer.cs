@@ -2,12 +2,6 @@ namespace KA41ZENVAREL {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETKA41ZENVAREL")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETKA41ZENVAREL : global::System.Data.DataSet {
         
         /// <summary>
@@ -16,6 +10,187 @@ namespace KA41ZENVAREL {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class BSFARBDataTable : global::System.Data.TypedTableBase<BSFARBRow> {
+            
+            private global::System.Data.DataColumn columnBSFMANDANT;
+            
+            private global::System.Data.DataColumn columnBSFKART;
+            
+            private global::System.Data.DataColumn columnBSFKVAR;
+            
+            private global::System.Data.DataColumn columnBSFKFARBE;
+            
+            private global::System.Data.DataColumn columnBSFKZKETTF;
+            
+            private global::System.Data.DataColumn columnBSFSTATUS;
+            
+            private global::System.Data.DataColumn columnBSFSFKZ;
+            
+            private global::System.Data.DataColumn columnBSFBEZ;
+            
+            private global::System.Data.DataColumn columnBSFTEXTSCHL;
+            
+            private global::System.Data.DataColumn columnBSFFKARTNR;
+            
+            private global::System.Data.DataColumn columnBSFROHFARBE;
+            
+            private global::System.Data.DataColumn columnBSFMUDESS;
+            
+            private global::System.Data.DataColumn columnBSFUNIFARB;
+            
+            private global::System.Data.DataColumn columnBSFZTWAHL;
+            
+            private global::System.Data.DataColumn columnBSFRUESTGRP;
+            
+            private global::System.Data.DataColumn columnBSFPRUEFGRP;
+            
+            private global::System.Data.DataColumn columnBSFFDVF;
+            
+            private global::System.Data.DataColumn columnBSFPRGRP;
+            
+            private global::System.Data.DataColumn columnBSFGRPBEZ;
+            
+            private global::System.Data.DataColumn columnBSFPREIS;
+            
+            private global::System.Data.DataColumn columnBSFZUABPR;
+            
+            private global::System.Data.DataColumn columnBSFZUABAB;
+            
+            private global::System.Data.DataColumn columnBSFNFART;
+            
+            private global::System.Data.DataColumn columnBSFWERT;
+            
+            private global::System.Data.DataColumn columnBSFKZPA;
+            
+            private global::System.Data.DataColumn columnBSFZUABVH;
+            
+            private global::System.Data.DataColumn columnBSFZUABAK;
+            
+            private global::System.Data.DataColumn columnBSFZUABKU;
+            
+            private global::System.Data.DataColumn columnBSFZUABPROZ;
+            
+            private global::System.Data.DataColumn columnBSFFA;
+            
+            private global::System.Data.DataColumn columnBSFGA;
+            
+            private global::System.Data.DataColumn columnBSFQA;
+            
+            private global::System.Data.DataColumn columnBSFQPKTH;
+            
+            private global::System.Data.DataColumn columnBSFQPKTLH;
+            
+            private global::System.Data.DataColumn columnBSFLOAN;
+            
+            private global::System.Data.DataColumn columnBSFLBAN;
+            
+            private global::System.Data.DataColumn columnBSFLPAN;
+            
+            private global::System.Data.DataColumn columnBSFABKZAN;
+            
+            private global::System.Data.DataColumn columnBSFPKL;
+            
+            private global::System.Data.DataColumn columnBSFVBBRT;
+            
+            private global::System.Data.DataColumn columnBSFBRTTOLPL;
+            
+            private global::System.Data.DataColumn columnBSFBRTTOLMI;
+            
+            private global::System.Data.DataColumn columnBSFVBGRQM;
+            
+            private global::System.Data.DataColumn columnBSFVBGRLFD;
+            
+            private global::System.Data.DataColumn columnBSFGWTOLPL;
+            
+            private global::System.Data.DataColumn columnBSFGWTOLMIN;
+            
+            private global::System.Data.DataColumn columnBSFLAEAEND;
+            
+            private global::System.Data.DataColumn columnBSFGWVERL;
+            
+            private global::System.Data.DataColumn columnBSFRESTSCHL;
+            
+            private global::System.Data.DataColumn columnBSFPHWERTMI;
+            
+            private global::System.Data.DataColumn columnBSFPHWERTMA;
+            
+            private global::System.Data.DataColumn columnBSFWEISSGRD;
+            
+            private global::System.Data.DataColumn columnBSFNETZFVON;
+            
+            private global::System.Data.DataColumn columnBSFNETZFBIS;
+            
+            private global::System.Data.DataColumn columnBSFNETZFSEK;
+            
+            private global::System.Data.DataColumn columnBSFRSSFTRKV;
+            
+            private global::System.Data.DataColumn columnBSFRSSFTRKB;
+            
+            private global::System.Data.DataColumn columnBSFUNIFAEH;
+            
+            private global::System.Data.DataColumn columnBSFFADGERAD;
+            
+            private global::System.Data.DataColumn columnBSFMUSTFRB;
+            
+            private global::System.Data.DataColumn columnBSFVORB;
+            
+            private global::System.Data.DataColumn columnBSFNACHB;
+            
+            private global::System.Data.DataColumn columnBSFMU;
+            
+            private global::System.Data.DataColumn columnBSFMURLOD;
+            
+            private global::System.Data.DataColumn columnBSFMUPROD;
+            
+            private global::System.Data.DataColumn columnBSFMUCTOD;
+            
+            private global::System.Data.DataColumn columnBSFMUDTRL;
+            
+            private global::System.Data.DataColumn columnBSFMUBIRL;
+            
+            private global::System.Data.DataColumn columnBSFLMANRKRS;
+            
+            private global::System.Data.DataColumn columnBSFLMALFDNR;
+            
+            private global::System.Data.DataColumn columnBSFLMAPOS;
+            
+            private global::System.Data.DataColumn columnBSFLODKRS;
+            
+            private global::System.Data.DataColumn columnBSFLODLFD;
+            
+            private global::System.Data.DataColumn columnBSFLODPOS;
+            
+            private global::System.Data.DataColumn columnBSFFILLER;
+            
+            private global::System.Data.DataColumn columnBSFAENZL;
+            
+            private global::System.Data.DataColumn columnBSFAENB;
+            
+            private global::System.Data.DataColumn columnBSFAEND;
+            
+            private global::System.Data.DataColumn columnBSFNEUB;
+            
+            private global::System.Data.DataColumn columnBSFNEUD;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public BSFARBDataTable() {
+                this.TableName = "BSFARB";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BSFARBRowChangeEventHandler BSFARBRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BSFARBRowChangeEventHandler BSFARBRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BSFARBRowChangeEventHandler BSFARBRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BSFARBRowChangeEventHandler BSFARBRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -393,13 +568,17 @@ namespace KA41ZENVAREL {
             
             private global::System.Data.DataColumn columnBAGFILLER;
             
-            private BASTGARowChangeEventHandler BASTGARowChanging;
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BASTGARowChangeEventHandler BASTGARowChanging;
             
-            private BASTGARowChangeEventHandler BASTGARowChanged;
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BASTGARowChangeEventHandler BASTGARowChanged;
             
-            private BASTGARowChangeEventHandler BASTGARowDeleting;
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BASTGARowChangeEventHandler BASTGARowDeleting;
             
-            private BASTGARowChangeEventHandler BASTGARowDeleted;
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BASTGARowChangeEventHandler BASTGARowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -512,6 +691,208 @@ namespace KA41ZENVAREL {
                 get {
                     return this.columnBAGABF;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnBAGMANDANT = base.Columns["BAGMANDANT"];
+                this.columnBAGART = base.Columns["BAGART"];
+                this.columnBAGVAR = base.Columns["BAGVAR"];
+                this.columnBAGFARBE = base.Columns["BAGFARBE"];
+                this.columnBAGPOS = base.Columns["BAGPOS"];
+                this.columnBAGGART = base.Columns["BAGGART"];
+                this.columnBAGGVAR = base.Columns["BAGGVAR"];
+                this.columnBAGGFARBE = base.Columns["BAGGFARBE"];
+                this.columnBAGFDZ = base.Columns["BAGFDZ"];
+                this.columnBAGABF = base.Columns["BAGABF"];
+                this.columnBAGKGNET = base.Columns["BAGKGNET"];
+                this.columnBAGKGBRUT = base.Columns["BAGKGBRUT"];
+                this.columnBAGDISPOKZ = base.Columns["BAGDISPOKZ"];
+                this.columnBAGBEM = base.Columns["BAGBEM"];
+                this.columnBAGVARKZ = base.Columns["BAGVARKZ"];
+                this.columnBAGAUFMSL = base.Columns["BAGAUFMSL"];
+                this.columnBAGFILLER = base.Columns["BAGFILLER"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                this.columnBAGMANDANT = new global::System.Data.DataColumn("BAGMANDANT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBAGMANDANT);
+                this.columnBAGART = new global::System.Data.DataColumn("BAGART", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBAGART);
+                this.columnBAGVAR = new global::System.Data.DataColumn("BAGVAR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBAGVAR);
+                this.columnBAGFARBE = new global::System.Data.DataColumn("BAGFARBE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBAGFARBE);
+                this.columnBAGPOS = new global::System.Data.DataColumn("BAGPOS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBAGPOS);
+                this.columnBAGGART = new global::System.Data.DataColumn("BAGGART", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBAGGART);
+                this.columnBAGGVAR = new global::System.Data.DataColumn("BAGGVAR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBAGGVAR);
+                this.columnBAGGFARBE = new global::System.Data.DataColumn("BAGGFARBE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBAGGFARBE);
+                this.columnBAGFDZ = new global::System.Data.DataColumn("BAGFDZ", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBAGFDZ);
+                this.columnBAGABF = new global::System.Data.DataColumn("BAGABF", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBAGABF);
+                this.columnBAGKGNET = new global::System.Data.DataColumn("BAGKGNET", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBAGKGNET);
+                this.columnBAGKGBRUT = new global::System.Data.DataColumn("BAGKGBRUT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBAGKGBRUT);
+                this.columnBAGDISPOKZ = new global::System.Data.DataColumn("BAGDISPOKZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBAGDISPOKZ);
+                this.columnBAGBEM = new global::System.Data.DataColumn("BAGBEM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBAGBEM);
+                this.columnBAGVARKZ = new global::System.Data.DataColumn("BAGVARKZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBAGVARKZ);
+                this.columnBAGAUFMSL = new global::System.Data.DataColumn("BAGAUFMSL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBAGAUFMSL);
+                this.columnBAGFILLER = new global::System.Data.DataColumn("BAGFILLER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBAGFILLER);
+                this.columnBAGMANDANT.AllowDBNull = false;
+                this.columnBAGMANDANT.MaxLength = 2;
+                this.columnBAGART.AllowDBNull = false;
+                this.columnBAGART.MaxLength = 20;
+                this.columnBAGVAR.AllowDBNull = false;
+                this.columnBAGVAR.MaxLength = 2;
+                this.columnBAGFARBE.AllowDBNull = false;
+                this.columnBAGFARBE.MaxLength = 10;
+                this.columnBAGPOS.AllowDBNull = false;
+                this.columnBAGPOS.MaxLength = 2;
+                this.columnBAGGART.AllowDBNull = false;
+                this.columnBAGGART.MaxLength = 20;
+                this.columnBAGGVAR.AllowDBNull = false;
+                this.columnBAGGVAR.MaxLength = 3;
+                this.columnBAGGFARBE.AllowDBNull = false;
+                this.columnBAGGFARBE.MaxLength = 10;
+                this.columnBAGFDZ.AllowDBNull = false;
+                this.columnBAGABF.AllowDBNull = false;
+                this.columnBAGKGNET.AllowDBNull = false;
+                this.columnBAGKGBRUT.AllowDBNull = false;
+                this.columnBAGDISPOKZ.AllowDBNull = false;
+                this.columnBAGDISPOKZ.MaxLength = 1;
+                this.columnBAGBEM.AllowDBNull = false;
+                this.columnBAGBEM.MaxLength = 10;
+                this.columnBAGVARKZ.AllowDBNull = false;
+                this.columnBAGVARKZ.MaxLength = 1;
+                this.columnBAGAUFMSL.AllowDBNull = false;
+                this.columnBAGAUFMSL.MaxLength = 2;
+                this.columnBAGFILLER.AllowDBNull = false;
+                this.columnBAGFILLER.MaxLength = 50;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new BASTGARow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(BASTGARow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.BASTGARowChanged != null)) {
+                    this.BASTGARowChanged(this, new BASTGARowChangeEvent(((BASTGARow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.BASTGARowChanging != null)) {
+                    this.BASTGARowChanging(this, new BASTGARowChangeEvent(((BASTGARow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.BASTGARowDeleted != null)) {
+                    this.BASTGARowDeleted(this, new BASTGARowChangeEvent(((BASTGARow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.BASTGARowDeleting != null)) {
+                    this.BASTGARowDeleting(this, new BASTGARowChangeEvent(((BASTGARow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                SETKA41ZENVAREL ds = new SETKA41ZENVAREL();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "BASTGADataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
     }

@@ -1,13 +1,5 @@
 namespace KA41ZENVAREL {
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETKA41ZENVAREL")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETKA41ZENVAREL : global::System.Data.DataSet {
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class WASTAMMDataTable : global::System.Data.TypedTableBase<WASTAMMRow> {
     
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

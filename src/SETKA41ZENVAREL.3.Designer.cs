@@ -8,12 +8,6 @@ namespace KA41ZENVAREL {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETKA41ZENVAREL")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETKA41ZENVAREL : DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -21,6 +15,208 @@ namespace KA41ZENVAREL {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class BHSATZDataTable : TypedTableBase<BHSATZRow> {
+            
+            private DataColumn columnBHMANDANT;
+            
+            private DataColumn columnBHKART;
+            
+            private DataColumn columnBHKVAR;
+            
+            private DataColumn columnBHAENDZL;
+            
+            private DataColumn columnBHAENDBEN;
+            
+            private DataColumn columnBHAENDDAT;
+            
+            private DataColumn columnBHNEUBEN;
+            
+            private DataColumn columnBHNEUDAT;
+            
+            private DataColumn columnBHFERTKZ;
+            
+            private DataColumn columnBHLIEFNR;
+            
+            private DataColumn columnBHFILLER1;
+            
+            private DataColumn columnBHLAN;
+            
+            private DataColumn columnBHKUNDNR;
+            
+            private DataColumn columnBHHERART;
+            
+            private DataColumn columnBHSTATUS;
+            
+            private DataColumn columnBHSTAKZ;
+            
+            private DataColumn columnBHGASTUE;
+            
+            private DataColumn columnBHBASTUE;
+            
+            private DataColumn columnBHAUFTR;
+            
+            private DataColumn columnBHKGNET;
+            
+            private DataColumn columnBHLGG;
+            
+            private DataColumn columnBHRSP;
+            
+            private DataColumn columnBHSCHLIGR1;
+            
+            private DataColumn columnBHSCHLIGR2;
+            
+            private DataColumn columnBHSCHLIGR3;
+            
+            private DataColumn columnBHSCHLIGR4;
+            
+            private DataColumn columnBHSCHLIGR5;
+            
+            private DataColumn columnBHSCHLIGR6;
+            
+            private DataColumn columnBHSCHLIGR7;
+            
+            private DataColumn columnBHSCHLIGR8;
+            
+            private DataColumn columnBHSCHLIGR9;
+            
+            private DataColumn columnBHSCHLIGR10;
+            
+            private DataColumn columnBHSCHLIGR11;
+            
+            private DataColumn columnBHSCHLIGR12;
+            
+            private DataColumn columnBHSCHLIGR13;
+            
+            private DataColumn columnBHSCHLIGR14;
+            
+            private DataColumn columnBHSCHLIGR15;
+            
+            private DataColumn columnBHSCHLINR1;
+            
+            private DataColumn columnBHSCHLINR2;
+            
+            private DataColumn columnBHSCHLINR3;
+            
+            private DataColumn columnBHSCHLINR4;
+            
+            private DataColumn columnBHSCHLINR5;
+            
+            private DataColumn columnBHSCHLINR6;
+            
+            private DataColumn columnBHSCHLINR7;
+            
+            private DataColumn columnBHSCHLINR8;
+            
+            private DataColumn columnBHSCHLINR9;
+            
+            private DataColumn columnBHSCHLINR10;
+            
+            private DataColumn columnBHSCHLINR11;
+            
+            private DataColumn columnBHSCHLINR12;
+            
+            private DataColumn columnBHSCHLINR13;
+            
+            private DataColumn columnBHSCHLINR14;
+            
+            private DataColumn columnBHSCHLINR15;
+            
+            private DataColumn columnBHCADKEY;
+            
+            private DataColumn columnBHBEM;
+            
+            private DataColumn columnBHDEKPR;
+            
+            private DataColumn columnBHZUGMENG;
+            
+            private DataColumn columnBHVRPR;
+            
+            private DataColumn columnBHLEPR;
+            
+            private DataColumn columnBHBWPR1;
+            
+            private DataColumn columnBHBWPR2;
+            
+            private DataColumn columnBHBWPR3;
+            
+            private DataColumn columnBHMATKTO;
+            
+            private DataColumn columnBHKTO1;
+            
+            private DataColumn columnBHEG;
+            
+            private DataColumn columnBHBON;
+            
+            private DataColumn columnBHZUSCHL11;
+            
+            private DataColumn columnBHZUSCHL12;
+            
+            private DataColumn columnBHZUSCHL13;
+            
+            private DataColumn columnBHZUSCHL21;
+            
+            private DataColumn columnBHZUSCHL22;
+            
+            private DataColumn columnBHZUSCHL23;
+            
+            private DataColumn columnBHABSABF;
+            
+            private DataColumn columnBHKALABF;
+            
+            private DataColumn columnBHAUFKZ;
+            
+            private DataColumn columnBHKETTLG;
+            
+            private DataColumn columnBHFERTZT;
+            
+            private DataColumn columnBHWDBSZT;
+            
+            private DataColumn columnBHDISPOKZ;
+            
+            private DataColumn columnBHDISPOZR;
+            
+            private DataColumn columnBHMINBST;
+            
+            private DataColumn columnBHMAXBST;
+            
+            private DataColumn columnBHBSLPKT;
+            
+            private DataColumn columnBHLO;
+            
+            private DataColumn columnBHLB;
+            
+            private DataColumn columnBHABCKL;
+            
+            private DataColumn columnBHSACHDSP;
+            
+            private DataColumn columnBHPROF;
+            
+            private DataColumn columnBHPRUEFANW;
+            
+            private DataColumn columnBHTAX;
+            
+            private DataColumn columnBHFILLER;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public BHSATZDataTable() {
+                this.TableName = "BHSATZ";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BHSATZRowChangeEventHandler BHSATZRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BHSATZRowChangeEventHandler BHSATZRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BHSATZRowChangeEventHandler BHSATZRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BHSATZRowChangeEventHandler BHSATZRowDeleted;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {

@@ -2,12 +2,6 @@ namespace KA41ZENVAREL {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETKA41ZENVAREL")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETKA41ZENVAREL : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -15,6 +9,123 @@ namespace KA41ZENVAREL {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class WASTGADataTable : global::System.Data.TypedTableBase<WASTGARow> {
+            
+            private global::System.Data.DataColumn columnWAGMANDANT;
+            
+            private global::System.Data.DataColumn columnWAGKUNDNR;
+            
+            private global::System.Data.DataColumn columnWAGWERK;
+            
+            private global::System.Data.DataColumn columnWAGABT;
+            
+            private global::System.Data.DataColumn columnWAGART;
+            
+            private global::System.Data.DataColumn columnWAGVAR;
+            
+            private global::System.Data.DataColumn columnWAGWCOL;
+            
+            private global::System.Data.DataColumn columnWAGPSA;
+            
+            private global::System.Data.DataColumn columnWAGPOS;
+            
+            private global::System.Data.DataColumn columnWAGFOLGEPOS;
+            
+            private global::System.Data.DataColumn columnWAGGART;
+            
+            private global::System.Data.DataColumn columnWAGGVAR;
+            
+            private global::System.Data.DataColumn columnWAGGFARBE;
+            
+            private global::System.Data.DataColumn columnWAGFDZ;
+            
+            private global::System.Data.DataColumn columnWAGABF;
+            
+            private global::System.Data.DataColumn columnWAGKGNET;
+            
+            private global::System.Data.DataColumn columnWAGKGBRUT;
+            
+            private global::System.Data.DataColumn columnWAGDISPOKZ;
+            
+            private global::System.Data.DataColumn columnWAGBEM;
+            
+            private global::System.Data.DataColumn columnWAGEAFAKTOR;
+            
+            private global::System.Data.DataColumn columnWAGGRLFDM;
+            
+            private global::System.Data.DataColumn columnWAGKZQM;
+            
+            private global::System.Data.DataColumn columnWAGPROZWG;
+            
+            private global::System.Data.DataColumn columnWAGABFALL;
+            
+            private global::System.Data.DataColumn columnWAGAUFM;
+            
+            private global::System.Data.DataColumn columnWAGANT;
+            
+            private global::System.Data.DataColumn columnWAGEINL;
+            
+            private global::System.Data.DataColumn columnWAGSPANNV;
+            
+            private global::System.Data.DataColumn columnWAGSPANNB;
+            
+            private global::System.Data.DataColumn columnWAGSPANNF;
+            
+            private global::System.Data.DataColumn columnWAGVARKZ;
+            
+            private global::System.Data.DataColumn columnWAGNA1;
+            
+            private global::System.Data.DataColumn columnWAGNA2;
+            
+            private global::System.Data.DataColumn columnWAGNA3;
+            
+            private global::System.Data.DataColumn columnWAGNA4;
+            
+            private global::System.Data.DataColumn columnWAGNA5;
+            
+            private global::System.Data.DataColumn columnWAGNP;
+            
+            private global::System.Data.DataColumn columnWAGWEAVIN;
+            
+            private global::System.Data.DataColumn columnWAGWEEMBR;
+            
+            private global::System.Data.DataColumn columnWAGFLOATING;
+            
+            private global::System.Data.DataColumn columnWAGFL;
+            
+            private global::System.Data.DataColumn columnWAGFLNA1;
+            
+            private global::System.Data.DataColumn columnWAGFLNA2;
+            
+            private global::System.Data.DataColumn columnWAGFLNA3;
+            
+            private global::System.Data.DataColumn columnWAGFLNA4;
+            
+            private global::System.Data.DataColumn columnWAGFLNA5;
+            
+            private global::System.Data.DataColumn columnWAGFLNP;
+            
+            private global::System.Data.DataColumn columnWAGFILLER;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public WASTGADataTable() {
+                this.TableName = "WASTGA";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event WASTGARowChangeEventHandler WASTGARowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event WASTGARowChangeEventHandler WASTGARowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event WASTGARowChangeEventHandler WASTGARowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event WASTGARowChangeEventHandler WASTGARowDeleted;
 
             /// <summary>
             /// Adds a fully specified row in one call. Every column of this table disallows DBNull,
@@ -625,13 +736,17 @@ namespace KA41ZENVAREL {
             /// Each field holds the subscribers of one typed row event and is null while nobody is
             /// subscribed.
             /// </summary>
-            private WASTKERowChangeEventHandler WASTKERowChanging;
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event WASTKERowChangeEventHandler WASTKERowChanging;
 
-            private WASTKERowChangeEventHandler WASTKERowChanged;
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event WASTKERowChangeEventHandler WASTKERowChanged;
 
-            private WASTKERowChangeEventHandler WASTKERowDeleting;
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event WASTKERowChangeEventHandler WASTKERowDeleting;
 
-            private WASTKERowChangeEventHandler WASTKERowDeleted;
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event WASTKERowChangeEventHandler WASTKERowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -693,6 +808,324 @@ namespace KA41ZENVAREL {
                 get {
                     return this.columnWAKMANDANT;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnWAKMANDANT = base.Columns["WAKMANDANT"];
+                this.columnWAKKUNDNR = base.Columns["WAKKUNDNR"];
+                this.columnWAKWERK = base.Columns["WAKWERK"];
+                this.columnWAKABT = base.Columns["WAKABT"];
+                this.columnWAKART = base.Columns["WAKART"];
+                this.columnWAKVAR = base.Columns["WAKVAR"];
+                this.columnWAKWCOL = base.Columns["WAKWCOL"];
+                this.columnWAKPOS = base.Columns["WAKPOS"];
+                this.columnWAKKART = base.Columns["WAKKART"];
+                this.columnWAKKVAR = base.Columns["WAKKVAR"];
+                this.columnWAKKFARBE = base.Columns["WAKKFARBE"];
+                this.columnWAKBAUMKZ = base.Columns["WAKBAUMKZ"];
+                this.columnWAKVERWEN = base.Columns["WAKVERWEN"];
+                this.columnWAKANZBA = base.Columns["WAKANZBA"];
+                this.columnWAKDIVISOR = base.Columns["WAKDIVISOR"];
+                this.columnWAKEAFAKTM = base.Columns["WAKEAFAKTM"];
+                this.columnWAKEAFAKTR = base.Columns["WAKEAFAKTR"];
+                this.columnWAKDISPOKZ = base.Columns["WAKDISPOKZ"];
+                this.columnWAKSTBR = base.Columns["WAKSTBR"];
+                this.columnWAKLLEIST = base.Columns["WAKLLEIST"];
+                this.columnWAKRLEIST = base.Columns["WAKRLEIST"];
+                this.columnWAKRBEM = base.Columns["WAKRBEM"];
+                this.columnWAKNET = base.Columns["WAKNET"];
+                this.columnWAKBRUT = base.Columns["WAKBRUT"];
+                this.columnWAKROSTA = base.Columns["WAKROSTA"];
+                this.columnWAKSBSTUE = base.Columns["WAKSBSTUE"];
+                this.columnWAKEARUE = base.Columns["WAKEARUE"];
+                this.columnWAKSTICH = base.Columns["WAKSTICH"];
+                this.columnWAKSCHIEART = base.Columns["WAKSCHIEART"];
+                this.columnWAKSCHIENE = base.Columns["WAKSCHIENE"];
+                this.columnWAKLAENG = base.Columns["WAKLAENG"];
+                this.columnWAKEINL = base.Columns["WAKEINL"];
+                this.columnWAKSPANNV = base.Columns["WAKSPANNV"];
+                this.columnWAKSPANNB = base.Columns["WAKSPANNB"];
+                this.columnWAKSPANNF = base.Columns["WAKSPANNF"];
+                this.columnWAKVERSATZ = base.Columns["WAKVERSATZ"];
+                this.columnWAKVARKZ = base.Columns["WAKVARKZ"];
+                this.columnWAKFILLER = base.Columns["WAKFILLER"];
+                this.columnWAKAENZL = base.Columns["WAKAENZL"];
+                this.columnWAKAENB = base.Columns["WAKAENB"];
+                this.columnWAKAEND = base.Columns["WAKAEND"];
+                this.columnWAKNEUB = base.Columns["WAKNEUB"];
+                this.columnWAKNEUD = base.Columns["WAKNEUD"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                this.columnWAKMANDANT = new global::System.Data.DataColumn("WAKMANDANT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKMANDANT);
+                this.columnWAKKUNDNR = new global::System.Data.DataColumn("WAKKUNDNR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKKUNDNR);
+                this.columnWAKWERK = new global::System.Data.DataColumn("WAKWERK", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKWERK);
+                this.columnWAKABT = new global::System.Data.DataColumn("WAKABT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKABT);
+                this.columnWAKART = new global::System.Data.DataColumn("WAKART", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKART);
+                this.columnWAKVAR = new global::System.Data.DataColumn("WAKVAR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKVAR);
+                this.columnWAKWCOL = new global::System.Data.DataColumn("WAKWCOL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKWCOL);
+                this.columnWAKPOS = new global::System.Data.DataColumn("WAKPOS", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKPOS);
+                this.columnWAKKART = new global::System.Data.DataColumn("WAKKART", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKKART);
+                this.columnWAKKVAR = new global::System.Data.DataColumn("WAKKVAR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKKVAR);
+                this.columnWAKKFARBE = new global::System.Data.DataColumn("WAKKFARBE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKKFARBE);
+                this.columnWAKBAUMKZ = new global::System.Data.DataColumn("WAKBAUMKZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKBAUMKZ);
+                this.columnWAKVERWEN = new global::System.Data.DataColumn("WAKVERWEN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKVERWEN);
+                this.columnWAKANZBA = new global::System.Data.DataColumn("WAKANZBA", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKANZBA);
+                this.columnWAKDIVISOR = new global::System.Data.DataColumn("WAKDIVISOR", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKDIVISOR);
+                this.columnWAKEAFAKTM = new global::System.Data.DataColumn("WAKEAFAKTM", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKEAFAKTM);
+                this.columnWAKEAFAKTR = new global::System.Data.DataColumn("WAKEAFAKTR", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKEAFAKTR);
+                this.columnWAKDISPOKZ = new global::System.Data.DataColumn("WAKDISPOKZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKDISPOKZ);
+                this.columnWAKSTBR = new global::System.Data.DataColumn("WAKSTBR", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKSTBR);
+                this.columnWAKLLEIST = new global::System.Data.DataColumn("WAKLLEIST", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKLLEIST);
+                this.columnWAKRLEIST = new global::System.Data.DataColumn("WAKRLEIST", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKRLEIST);
+                this.columnWAKRBEM = new global::System.Data.DataColumn("WAKRBEM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKRBEM);
+                this.columnWAKNET = new global::System.Data.DataColumn("WAKNET", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKNET);
+                this.columnWAKBRUT = new global::System.Data.DataColumn("WAKBRUT", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKBRUT);
+                this.columnWAKROSTA = new global::System.Data.DataColumn("WAKROSTA", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKROSTA);
+                this.columnWAKSBSTUE = new global::System.Data.DataColumn("WAKSBSTUE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKSBSTUE);
+                this.columnWAKEARUE = new global::System.Data.DataColumn("WAKEARUE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKEARUE);
+                this.columnWAKSTICH = new global::System.Data.DataColumn("WAKSTICH", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKSTICH);
+                this.columnWAKSCHIEART = new global::System.Data.DataColumn("WAKSCHIEART", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKSCHIEART);
+                this.columnWAKSCHIENE = new global::System.Data.DataColumn("WAKSCHIENE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKSCHIENE);
+                this.columnWAKLAENG = new global::System.Data.DataColumn("WAKLAENG", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKLAENG);
+                this.columnWAKEINL = new global::System.Data.DataColumn("WAKEINL", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKEINL);
+                this.columnWAKSPANNV = new global::System.Data.DataColumn("WAKSPANNV", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKSPANNV);
+                this.columnWAKSPANNB = new global::System.Data.DataColumn("WAKSPANNB", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKSPANNB);
+                this.columnWAKSPANNF = new global::System.Data.DataColumn("WAKSPANNF", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKSPANNF);
+                this.columnWAKVERSATZ = new global::System.Data.DataColumn("WAKVERSATZ", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKVERSATZ);
+                this.columnWAKVARKZ = new global::System.Data.DataColumn("WAKVARKZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKVARKZ);
+                this.columnWAKFILLER = new global::System.Data.DataColumn("WAKFILLER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKFILLER);
+                this.columnWAKAENZL = new global::System.Data.DataColumn("WAKAENZL", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKAENZL);
+                this.columnWAKAENB = new global::System.Data.DataColumn("WAKAENB", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKAENB);
+                this.columnWAKAEND = new global::System.Data.DataColumn("WAKAEND", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKAEND);
+                this.columnWAKNEUB = new global::System.Data.DataColumn("WAKNEUB", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKNEUB);
+                this.columnWAKNEUD = new global::System.Data.DataColumn("WAKNEUD", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWAKNEUD);
+                this.columnWAKMANDANT.AllowDBNull = false;
+                this.columnWAKMANDANT.MaxLength = 2;
+                this.columnWAKKUNDNR.AllowDBNull = false;
+                this.columnWAKKUNDNR.MaxLength = 8;
+                this.columnWAKWERK.AllowDBNull = false;
+                this.columnWAKWERK.MaxLength = 3;
+                this.columnWAKABT.AllowDBNull = false;
+                this.columnWAKABT.MaxLength = 3;
+                this.columnWAKART.AllowDBNull = false;
+                this.columnWAKART.MaxLength = 20;
+                this.columnWAKVAR.AllowDBNull = false;
+                this.columnWAKVAR.MaxLength = 2;
+                this.columnWAKWCOL.AllowDBNull = false;
+                this.columnWAKWCOL.MaxLength = 10;
+                this.columnWAKPOS.AllowDBNull = false;
+                this.columnWAKPOS.MaxLength = 2;
+                this.columnWAKKART.AllowDBNull = false;
+                this.columnWAKKART.MaxLength = 20;
+                this.columnWAKKVAR.AllowDBNull = false;
+                this.columnWAKKVAR.MaxLength = 2;
+                this.columnWAKKFARBE.AllowDBNull = false;
+                this.columnWAKKFARBE.MaxLength = 10;
+                this.columnWAKBAUMKZ.AllowDBNull = false;
+                this.columnWAKBAUMKZ.MaxLength = 1;
+                this.columnWAKVERWEN.AllowDBNull = false;
+                this.columnWAKVERWEN.MaxLength = 1;
+                this.columnWAKANZBA.AllowDBNull = false;
+                this.columnWAKDIVISOR.AllowDBNull = false;
+                this.columnWAKEAFAKTM.AllowDBNull = false;
+                this.columnWAKEAFAKTR.AllowDBNull = false;
+                this.columnWAKDISPOKZ.AllowDBNull = false;
+                this.columnWAKDISPOKZ.MaxLength = 1;
+                this.columnWAKSTBR.AllowDBNull = false;
+                this.columnWAKLLEIST.AllowDBNull = false;
+                this.columnWAKRLEIST.AllowDBNull = false;
+                this.columnWAKRBEM.AllowDBNull = false;
+                this.columnWAKRBEM.MaxLength = 40;
+                this.columnWAKNET.AllowDBNull = false;
+                this.columnWAKBRUT.AllowDBNull = false;
+                this.columnWAKROSTA.AllowDBNull = false;
+                this.columnWAKROSTA.MaxLength = 1;
+                this.columnWAKSBSTUE.AllowDBNull = false;
+                this.columnWAKSBSTUE.MaxLength = 1;
+                this.columnWAKEARUE.AllowDBNull = false;
+                this.columnWAKEARUE.MaxLength = 1;
+                this.columnWAKSTICH.AllowDBNull = false;
+                this.columnWAKSCHIEART.AllowDBNull = false;
+                this.columnWAKSCHIEART.MaxLength = 1;
+                this.columnWAKSCHIENE.AllowDBNull = false;
+                this.columnWAKSCHIENE.MaxLength = 2;
+                this.columnWAKLAENG.AllowDBNull = false;
+                this.columnWAKEINL.AllowDBNull = false;
+                this.columnWAKSPANNV.AllowDBNull = false;
+                this.columnWAKSPANNB.AllowDBNull = false;
+                this.columnWAKSPANNF.AllowDBNull = false;
+                this.columnWAKSPANNF.MaxLength = 2;
+                this.columnWAKVERSATZ.AllowDBNull = false;
+                this.columnWAKVARKZ.AllowDBNull = false;
+                this.columnWAKVARKZ.MaxLength = 1;
+                this.columnWAKFILLER.AllowDBNull = false;
+                this.columnWAKFILLER.MaxLength = 50;
+                this.columnWAKAENZL.AllowDBNull = false;
+                this.columnWAKAENB.AllowDBNull = false;
+                this.columnWAKAENB.MaxLength = 8;
+                this.columnWAKAEND.AllowDBNull = false;
+                this.columnWAKNEUB.AllowDBNull = false;
+                this.columnWAKNEUB.MaxLength = 8;
+                this.columnWAKNEUD.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new WASTKERow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(WASTKERow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.WASTKERowChanged != null)) {
+                    this.WASTKERowChanged(this, new WASTKERowChangeEvent(((WASTKERow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.WASTKERowChanging != null)) {
+                    this.WASTKERowChanging(this, new WASTKERowChangeEvent(((WASTKERow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.WASTKERowDeleted != null)) {
+                    this.WASTKERowDeleted(this, new WASTKERowChangeEvent(((WASTKERow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.WASTKERowDeleting != null)) {
+                    this.WASTKERowDeleting(this, new WASTKERowChangeEvent(((WASTKERow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                SETKA41ZENVAREL ds = new SETKA41ZENVAREL();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "WASTKEDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
     }

@@ -10,6 +10,142 @@ namespace KA41ZENVAREL {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class BSSATZDataTable : global::System.Data.TypedTableBase<BSSATZRow> {
+            
+            private global::System.Data.DataColumn columnBSMANDANT;
+            
+            private global::System.Data.DataColumn columnBSKART;
+            
+            private global::System.Data.DataColumn columnBSAENDZL;
+            
+            private global::System.Data.DataColumn columnBSAENDBEN;
+            
+            private global::System.Data.DataColumn columnBSAENDDAT;
+            
+            private global::System.Data.DataColumn columnBSNEUBEN;
+            
+            private global::System.Data.DataColumn columnBSNEUDAT;
+            
+            private global::System.Data.DataColumn columnBSMTART;
+            
+            private global::System.Data.DataColumn columnBSBEZ;
+            
+            private global::System.Data.DataColumn columnBSSTDKVAR;
+            
+            private global::System.Data.DataColumn columnBSSTAKZ;
+            
+            private global::System.Data.DataColumn columnBSMUSTER;
+            
+            private global::System.Data.DataColumn columnBSFARBVW;
+            
+            private global::System.Data.DataColumn columnBSFARBSTUE;
+            
+            private global::System.Data.DataColumn columnBSPFVARN;
+            
+            private global::System.Data.DataColumn columnBSPROGRP;
+            
+            private global::System.Data.DataColumn columnBSARTGRP;
+            
+            private global::System.Data.DataColumn columnBSPMGRP;
+            
+            private global::System.Data.DataColumn columnBSBAUMKZ;
+            
+            private global::System.Data.DataColumn columnBSVERWEN;
+            
+            private global::System.Data.DataColumn columnBSFDZ;
+            
+            private global::System.Data.DataColumn columnBSFDZLEIST;
+            
+            private global::System.Data.DataColumn columnBSKNOTEN;
+            
+            private global::System.Data.DataColumn columnBSFAKTOR;
+            
+            private global::System.Data.DataColumn columnBSSRFNR;
+            
+            private global::System.Data.DataColumn columnBSCADKEY;
+            
+            private global::System.Data.DataColumn columnBSANZTB;
+            
+            private global::System.Data.DataColumn columnBSKRANF;
+            
+            private global::System.Data.DataColumn columnBSKRENDE;
+            
+            private global::System.Data.DataColumn columnBSKRMITTE;
+            
+            private global::System.Data.DataColumn columnBSFDFLGKR;
+            
+            private global::System.Data.DataColumn columnBSKRART;
+            
+            private global::System.Data.DataColumn columnBSSCHAERBR;
+            
+            private global::System.Data.DataColumn columnBSRIETF;
+            
+            private global::System.Data.DataColumn columnBSFDFLGRI;
+            
+            private global::System.Data.DataColumn columnBSBEM;
+            
+            private global::System.Data.DataColumn columnBSZOLLTNR;
+            
+            private global::System.Data.DataColumn columnBSSUBSTGR;
+            
+            private global::System.Data.DataColumn columnBSHANDICAP;
+            
+            private global::System.Data.DataColumn columnBSAFFINITY;
+            
+            private global::System.Data.DataColumn columnBSSUBST1;
+            
+            private global::System.Data.DataColumn columnBSSUBST2;
+            
+            private global::System.Data.DataColumn columnBSBLEACHED;
+            
+            private global::System.Data.DataColumn columnBSCLORINEST;
+            
+            private global::System.Data.DataColumn columnBSFIXTEMP;
+            
+            private global::System.Data.DataColumn columnBSPRODH;
+            
+            private global::System.Data.DataColumn columnBSMATKL;
+            
+            private global::System.Data.DataColumn columnBSPLGRP;
+            
+            private global::System.Data.DataColumn columnBSPLANART;
+            
+            private global::System.Data.DataColumn columnBSEKGRP;
+            
+            private global::System.Data.DataColumn columnBSBSTME;
+            
+            private global::System.Data.DataColumn columnBSVABME;
+            
+            private global::System.Data.DataColumn columnBSEKWSL;
+            
+            private global::System.Data.DataColumn columnBSINKZ;
+            
+            private global::System.Data.DataColumn columnBSINPR;
+            
+            private global::System.Data.DataColumn columnBSBEWAB;
+            
+            private global::System.Data.DataColumn columnBSFILLER;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public BSSATZDataTable() {
+                this.TableName = "BSSATZ";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BSSATZRowChangeEventHandler BSSATZRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BSSATZRowChangeEventHandler BSSATZRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BSSATZRowChangeEventHandler BSSATZRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event BSSATZRowChangeEventHandler BSSATZRowDeleted;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public BSSATZRow AddBSSATZRow(string BSMANDANT, string BSKART, decimal BSAENDZL, string BSAENDBEN, decimal BSAENDDAT, string BSNEUBEN, decimal BSNEUDAT, string BSMTART, string BSBEZ, string BSSTDKVAR, string BSSTAKZ, string BSMUSTER, string BSFARBVW, string BSFARBSTUE, string BSPFVARN, string BSPROGRP, string BSARTGRP, string BSPMGRP, string BSBAUMKZ, string BSVERWEN, decimal BSFDZ, decimal BSFDZLEIST, string BSKNOTEN, decimal BSFAKTOR, string BSSRFNR, string BSCADKEY, string BSANZTB, string BSKRANF, string BSKRENDE, string BSKRMITTE, string BSFDFLGKR, string BSKRART, decimal BSSCHAERBR, decimal BSRIETF, string BSFDFLGRI, string BSBEM, string BSZOLLTNR, string BSSUBSTGR, string BSHANDICAP, string BSAFFINITY, string BSSUBST1, string BSSUBST2, string BSBLEACHED, string BSCLORINEST, decimal BSFIXTEMP, string BSPRODH, string BSMATKL, string BSPLGRP, string BSPLANART, string BSEKGRP, string BSBSTME, string BSVABME, string BSEKWSL, string BSINKZ, decimal BSINPR, decimal BSBEWAB, string BSFILLER) {

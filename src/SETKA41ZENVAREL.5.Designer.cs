@@ -4,12 +4,6 @@ namespace KA41ZENVAREL {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETKA41ZENVAREL")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETKA41ZENVAREL : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -17,6 +11,148 @@ namespace KA41ZENVAREL {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class GSCOLORDataTable : global::System.Data.TypedTableBase<GSCOLORRow> {
+            
+            private global::System.Data.DataColumn columnGSCMANDANT;
+            
+            private global::System.Data.DataColumn columnGSCART;
+            
+            private global::System.Data.DataColumn columnGSCVAR;
+            
+            private global::System.Data.DataColumn columnGSCFARBE;
+            
+            private global::System.Data.DataColumn columnGSCAENDZL;
+            
+            private global::System.Data.DataColumn columnGSCAENDBEN;
+            
+            private global::System.Data.DataColumn columnGSCAENDDAT;
+            
+            private global::System.Data.DataColumn columnGSCNEUBEN;
+            
+            private global::System.Data.DataColumn columnGSCNEUDAT;
+            
+            private global::System.Data.DataColumn columnGSCSTATUS;
+            
+            private global::System.Data.DataColumn columnGSCSFKZ;
+            
+            private global::System.Data.DataColumn columnGSCBEZ;
+            
+            private global::System.Data.DataColumn columnGSCFKARTNR;
+            
+            private global::System.Data.DataColumn columnGSCKTFARBE;
+            
+            private global::System.Data.DataColumn columnGSCBOM;
+            
+            private global::System.Data.DataColumn columnGSCBOMCGRP;
+            
+            private global::System.Data.DataColumn columnGSCFDVF;
+            
+            private global::System.Data.DataColumn columnGSCVORB;
+            
+            private global::System.Data.DataColumn columnGSCNACHB;
+            
+            private global::System.Data.DataColumn columnGSCFA;
+            
+            private global::System.Data.DataColumn columnGSCRUESTGRP;
+            
+            private global::System.Data.DataColumn columnGSCPRUEFGRP;
+            
+            private global::System.Data.DataColumn columnGSCSTATVF;
+            
+            private global::System.Data.DataColumn columnGSCKZDUMCOL;
+            
+            private global::System.Data.DataColumn columnGSCPSEUDOCOL;
+            
+            private global::System.Data.DataColumn columnGSCTEXTSCHL;
+            
+            private global::System.Data.DataColumn columnGSCMUFRB;
+            
+            private global::System.Data.DataColumn columnGSCSCHLIAUF;
+            
+            private global::System.Data.DataColumn columnGSCFIXTEMP;
+            
+            private global::System.Data.DataColumn columnGSCFIXTIME;
+            
+            private global::System.Data.DataColumn columnGSCABRASION;
+            
+            private global::System.Data.DataColumn columnGSCABRAMTR;
+            
+            private global::System.Data.DataColumn columnGSCPROGRP;
+            
+            private global::System.Data.DataColumn columnGSCARTGRP;
+            
+            private global::System.Data.DataColumn columnGSCRECHNUM;
+            
+            private global::System.Data.DataColumn columnGSCRECHNR;
+            
+            private global::System.Data.DataColumn columnGSCPRGRP;
+            
+            private global::System.Data.DataColumn columnGSCPREIS;
+            
+            private global::System.Data.DataColumn columnGSCZUAK;
+            
+            private global::System.Data.DataColumn columnGSCZUPROZ;
+            
+            private global::System.Data.DataColumn columnGSCANFART;
+            
+            private global::System.Data.DataColumn columnGSCWERT;
+            
+            private global::System.Data.DataColumn columnGSCWERTPROZ;
+            
+            private global::System.Data.DataColumn columnGSCZUAB;
+            
+            private global::System.Data.DataColumn columnGSCZUABPROZ;
+            
+            private global::System.Data.DataColumn columnGSCZTWAHL;
+            
+            private global::System.Data.DataColumn columnGSCVERLUST;
+            
+            private global::System.Data.DataColumn columnGSCKALKMG;
+            
+            private global::System.Data.DataColumn columnGSCLOAN;
+            
+            private global::System.Data.DataColumn columnGSCLBAN;
+            
+            private global::System.Data.DataColumn columnGSCLPAN;
+            
+            private global::System.Data.DataColumn columnGSCPKL;
+            
+            private global::System.Data.DataColumn columnGSCMU;
+            
+            private global::System.Data.DataColumn columnGSCMURLOD;
+            
+            private global::System.Data.DataColumn columnGSCMUPROD;
+            
+            private global::System.Data.DataColumn columnGSCMUCTOD;
+            
+            private global::System.Data.DataColumn columnGSCMUBIRL;
+            
+            private global::System.Data.DataColumn columnGSCMUDTRL;
+            
+            private global::System.Data.DataColumn columnGSCCOLPT1;
+            
+            private global::System.Data.DataColumn columnGSCCOLPT2;
+            
+            private global::System.Data.DataColumn columnGSCCOLPT3;
+            
+            private global::System.Data.DataColumn columnGSCCOLPT4;
+            
+            private global::System.Data.DataColumn columnGSCFILLER;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public GSCOLORDataTable() {
+                this.TableName = "GSCOLOR";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event GSCOLORRowChangeEventHandler GSCOLORRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event GSCOLORRowChangeEventHandler GSCOLORRowChanged;
+            
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event GSCOLORRowChangeEventHandler GSCOLORRowDeleted;
             
@@ -454,6 +590,78 @@ namespace KA41ZENVAREL {
                 if ((this.GSCOLORRowChanging != null)) {
                     this.GSCOLORRowChanging(this, new GSCOLORRowChangeEvent(((GSCOLORRow)(e.Row)), e.Action));
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.GSCOLORRowDeleted != null)) {
+                    this.GSCOLORRowDeleted(this, new GSCOLORRowChangeEvent(((GSCOLORRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                SETKA41ZENVAREL ds = new SETKA41ZENVAREL();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "GSCOLORDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
     }

@@ -4,20 +4,332 @@ namespace KA41ZENVAREL {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETKA41ZENVAREL")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETKA41ZENVAREL : global::System.Data.DataSet {
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class GSDATDataTable : global::System.Data.TypedTableBase<GSDATRow> {
+            
+            private global::System.Data.DataColumn columnGSMANDANT;
+            
+            private global::System.Data.DataColumn columnGSART;
+            
+            private global::System.Data.DataColumn columnGSVAR;
+            
+            private global::System.Data.DataColumn columnGSAENDZL;
+            
+            private global::System.Data.DataColumn columnGSAENDBEN;
+            
+            private global::System.Data.DataColumn columnGSAENDDAT;
+            
+            private global::System.Data.DataColumn columnGSNEUBEN;
+            
+            private global::System.Data.DataColumn columnGSNEUDAT;
+            
+            private global::System.Data.DataColumn columnGSMTART;
+            
+            private global::System.Data.DataColumn columnGSSTAKZ;
+            
+            private global::System.Data.DataColumn columnGSFERTKZ;
+            
+            private global::System.Data.DataColumn columnGSKUNDNR;
+            
+            private global::System.Data.DataColumn columnGSSTVAR;
+            
+            private global::System.Data.DataColumn columnGSGSART;
+            
+            private global::System.Data.DataColumn columnGSPROF;
+            
+            private global::System.Data.DataColumn columnGSMUSTERKZ;
+            
+            private global::System.Data.DataColumn columnGSMURLOD;
+            
+            private global::System.Data.DataColumn columnGSMUPROD;
+            
+            private global::System.Data.DataColumn columnGSMUCTOD;
+            
+            private global::System.Data.DataColumn columnGSMUDTRL;
+            
+            private global::System.Data.DataColumn columnGSMUBIRL;
+            
+            private global::System.Data.DataColumn columnGSCOLORED;
+            
+            private global::System.Data.DataColumn columnGSHANDLNR;
+            
+            private global::System.Data.DataColumn columnGSGARNBEZ;
+            
+            private global::System.Data.DataColumn columnGSAGARNNR;
+            
+            private global::System.Data.DataColumn columnGSTYP;
+            
+            private global::System.Data.DataColumn columnGSMAT;
+            
+            private global::System.Data.DataColumn columnGSNUMART;
+            
+            private global::System.Data.DataColumn columnGSGARNNR;
+            
+            private global::System.Data.DataColumn columnGSFACH;
+            
+            private global::System.Data.DataColumn columnGSRECHNUM;
+            
+            private global::System.Data.DataColumn columnGSRECHNR;
+            
+            private global::System.Data.DataColumn columnGSREPRISE;
+            
+            private global::System.Data.DataColumn columnGSIFEUCHTE;
+            
+            private global::System.Data.DataColumn columnGSIFEUVTR;
+            
+            private global::System.Data.DataColumn columnGSKAPIL;
+            
+            private global::System.Data.DataColumn columnGSKAPILLG;
+            
+            private global::System.Data.DataColumn columnGSTOME;
+            
+            private global::System.Data.DataColumn columnGSDREH;
+            
+            private global::System.Data.DataColumn columnGSTOMEVOR;
+            
+            private global::System.Data.DataColumn columnGSDREHVOR;
+            
+            private global::System.Data.DataColumn columnGSDREHWI;
+            
+            private global::System.Data.DataColumn columnGSSURFACE;
+            
+            private global::System.Data.DataColumn columnGSKZGM;
+            
+            private global::System.Data.DataColumn columnGSCROSSEC;
+            
+            private global::System.Data.DataColumn columnGSTEXTUR;
+            
+            private global::System.Data.DataColumn columnGSEFFEKT;
+            
+            private global::System.Data.DataColumn columnGSEFFEKTLG;
+            
+            private global::System.Data.DataColumn columnGSEFFEKTDM;
+            
+            private global::System.Data.DataColumn columnGSTREATM1;
+            
+            private global::System.Data.DataColumn columnGSTREATM2;
+            
+            private global::System.Data.DataColumn columnGSWAX;
+            
+            private global::System.Data.DataColumn columnGSUSE;
+            
+            private global::System.Data.DataColumn columnGSFIBPREP;
+            
+            private global::System.Data.DataColumn columnGSSPINPRO;
+            
+            private global::System.Data.DataColumn columnGSPRODPRO;
+            
+            private global::System.Data.DataColumn columnGSPROGRP;
+            
+            private global::System.Data.DataColumn columnGSARTGRP;
+            
+            private global::System.Data.DataColumn columnGSTAX;
+            
+            private global::System.Data.DataColumn columnGSGRADE;
+            
+            private global::System.Data.DataColumn columnGSCLASS;
+            
+            private global::System.Data.DataColumn columnGSFORTE;
+            
+            private global::System.Data.DataColumn columnGSAUFMSL;
+            
+            private global::System.Data.DataColumn columnGSDURSP;
+            
+            private global::System.Data.DataColumn columnGSKG;
+            
+            private global::System.Data.DataColumn columnGSKGBIS;
+            
+            private global::System.Data.DataColumn columnGSFDRES;
+            
+            private global::System.Data.DataColumn columnGSHUELSE;
+            
+            private global::System.Data.DataColumn columnGSCOLVAR;
+            
+            private global::System.Data.DataColumn columnGSCOLPT;
+            
+            private global::System.Data.DataColumn columnGSHERLD;
+            
+            private global::System.Data.DataColumn columnGSSAISON;
+            
+            private global::System.Data.DataColumn columnGSSTASCHL;
+            
+            private global::System.Data.DataColumn columnGSSTASL;
+            
+            private global::System.Data.DataColumn columnGSSTASL3;
+            
+            private global::System.Data.DataColumn columnGSBON;
+            
+            private global::System.Data.DataColumn columnGSPMGRP;
+            
+            private global::System.Data.DataColumn columnGSSPINNA;
+            
+            private global::System.Data.DataColumn columnGSTEXEF;
+            
+            private global::System.Data.DataColumn columnGSMICRON;
+            
+            private global::System.Data.DataColumn columnGSMICRONCV;
+            
+            private global::System.Data.DataColumn columnGSFIBL;
+            
+            private global::System.Data.DataColumn columnGSFIBLCV;
+            
+            private global::System.Data.DataColumn columnGSFIBLMA;
+            
+            private global::System.Data.DataColumn columnGSFIBDM;
+            
+            private global::System.Data.DataColumn columnGSFIBL30;
+            
+            private global::System.Data.DataColumn columnGSFIBL40;
+            
+            private global::System.Data.DataColumn columnGSDRKFIBL;
+            
+            private global::System.Data.DataColumn columnGSDRKFIBM;
+            
+            private global::System.Data.DataColumn columnGSDRKFIBD;
+            
+            private global::System.Data.DataColumn columnGSPRESSLEY;
+            
+            private global::System.Data.DataColumn columnGSAVIV;
+            
+            private global::System.Data.DataColumn columnGSSCIG;
+            
+            private global::System.Data.DataColumn columnGSSCIGMA;
+            
+            private global::System.Data.DataColumn columnGSSCIGAV;
+            
+            private global::System.Data.DataColumn columnGSCNTEX;
+            
+            private global::System.Data.DataColumn columnGSUV;
+            
+            private global::System.Data.DataColumn columnGSESACHB;
+            
+            private global::System.Data.DataColumn columnGSCADKEY;
+            
+            private global::System.Data.DataColumn columnGSFAERBB;
+            
+            private global::System.Data.DataColumn columnGSWEISGB;
+            
+            private global::System.Data.DataColumn columnGSIONIZITAET;
+            
+            private global::System.Data.DataColumn columnGSAFFINITY;
+            
+            private global::System.Data.DataColumn columnGSSUBST1;
+            
+            private global::System.Data.DataColumn columnGSSUBST2;
+            
+            private global::System.Data.DataColumn columnGSBLEACHED;
+            
+            private global::System.Data.DataColumn columnGSCLORINEST;
+            
+            private global::System.Data.DataColumn columnGSFIXTEMP;
+            
+            private global::System.Data.DataColumn columnGSFBTXT1;
+            
+            private global::System.Data.DataColumn columnGSFBTXT2;
+            
+            private global::System.Data.DataColumn columnGSFBTXT3;
+            
+            private global::System.Data.DataColumn columnGSFBTXT4;
+            
+            private global::System.Data.DataColumn columnGSFBTXT5;
+            
+            private global::System.Data.DataColumn columnGSSUBSTGR;
+            
+            private global::System.Data.DataColumn columnGSFALTEMP;
+            
+            private global::System.Data.DataColumn columnGSKAKZ;
+            
+            private global::System.Data.DataColumn columnGSKARTZU;
+            
+            private global::System.Data.DataColumn columnGSSPULBST;
+            
+            private global::System.Data.DataColumn columnGSPFVARN;
+            
+            private global::System.Data.DataColumn columnGSPRUEFANW;
+            
+            private global::System.Data.DataColumn columnGSPRUEF;
+            
+            private global::System.Data.DataColumn columnGSFKART;
+            
+            private global::System.Data.DataColumn columnGSFRBST;
+            
+            private global::System.Data.DataColumn columnGSDISPOKZ;
+            
+            private global::System.Data.DataColumn columnGSPLGRP;
+            
+            private global::System.Data.DataColumn columnGSPLANART;
+            
+            private global::System.Data.DataColumn columnGSAUFKZ;
+            
+            private global::System.Data.DataColumn columnGSPRODH;
+            
+            private global::System.Data.DataColumn columnGSMATKL;
+            
+            private global::System.Data.DataColumn columnGSBKLAS;
+            
+            private global::System.Data.DataColumn columnGSKTO1;
+            
+            private global::System.Data.DataColumn columnGSMATKTO;
+            
+            private global::System.Data.DataColumn columnGSMGKMM;
+            
+            private global::System.Data.DataColumn columnGSRAVGRP;
+            
+            private global::System.Data.DataColumn columnGSKAZGRP;
+            
+            private global::System.Data.DataColumn columnGSPRGRPN1;
+            
+            private global::System.Data.DataColumn columnGSPRGRPN2;
+            
+            private global::System.Data.DataColumn columnGSPRGRPN3;
+            
+            private global::System.Data.DataColumn columnGSKAART;
+            
+            private global::System.Data.DataColumn columnGSKAVAR;
+            
+            private global::System.Data.DataColumn columnGSKASTD;
+            
+            private global::System.Data.DataColumn columnGSVRPR;
+            
+            private global::System.Data.DataColumn columnGSBWPR1;
+            
+            private global::System.Data.DataColumn columnGSBWPR2;
+            
+            private global::System.Data.DataColumn columnGSBWPR3;
+            
+            private global::System.Data.DataColumn columnGSBWPLAN;
+            
+            private global::System.Data.DataColumn columnGSZTWAHL;
+            
+            private global::System.Data.DataColumn columnGSVERLUST;
+            
+            private global::System.Data.DataColumn columnGSKALKMG;
+            
+            private global::System.Data.DataColumn columnGSKSACHB;
+            
+            private global::System.Data.DataColumn columnGSEKGRP;
+            
+            private global::System.Data.DataColumn columnGSBSTME;
+            
+            private global::System.Data.DataColumn columnGSVABME;
+            
+            private global::System.Data.DataColumn columnGSEKWSL;
+            
+            private global::System.Data.DataColumn columnGSFILLER;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public GSDATDataTable() {
+                this.TableName = "GSDAT";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             [global::System.ComponentModel.Browsable(false)]

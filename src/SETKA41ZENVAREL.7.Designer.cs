@@ -4,12 +4,6 @@ namespace KA41ZENVAREL {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("SETKA41ZENVAREL")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class SETKA41ZENVAREL : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -17,6 +11,201 @@ namespace KA41ZENVAREL {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class GWERTDataTable : global::System.Data.TypedTableBase<GWERTRow> {
+            
+            private global::System.Data.DataColumn columnGWMANDANT;
+            
+            private global::System.Data.DataColumn columnGWPART;
+            
+            private global::System.Data.DataColumn columnGWLO;
+            
+            private global::System.Data.DataColumn columnGWBART;
+            
+            private global::System.Data.DataColumn columnGWBVAR;
+            
+            private global::System.Data.DataColumn columnGWBFARBE;
+            
+            private global::System.Data.DataColumn columnGWVART;
+            
+            private global::System.Data.DataColumn columnGWVVAR;
+            
+            private global::System.Data.DataColumn columnGWVFARBE;
+            
+            private global::System.Data.DataColumn columnGWEART;
+            
+            private global::System.Data.DataColumn columnGWEVAR;
+            
+            private global::System.Data.DataColumn columnGWEFARBE;
+            
+            private global::System.Data.DataColumn columnGWPRVH;
+            
+            private global::System.Data.DataColumn columnGWPRAK;
+            
+            private global::System.Data.DataColumn columnGWPRKU;
+            
+            private global::System.Data.DataColumn columnGWZENSUR1;
+            
+            private global::System.Data.DataColumn columnGWMRKM1;
+            
+            private global::System.Data.DataColumn columnGWZUAB1;
+            
+            private global::System.Data.DataColumn columnGWZUABART1;
+            
+            private global::System.Data.DataColumn columnGWBZGRS1;
+            
+            private global::System.Data.DataColumn columnGWAPKZVH1;
+            
+            private global::System.Data.DataColumn columnGWWERTVH1;
+            
+            private global::System.Data.DataColumn columnGWAPKZAK1;
+            
+            private global::System.Data.DataColumn columnGWWERTAK1;
+            
+            private global::System.Data.DataColumn columnGWAPKZKU1;
+            
+            private global::System.Data.DataColumn columnGWWERTKU1;
+            
+            private global::System.Data.DataColumn columnGWZENSUR2;
+            
+            private global::System.Data.DataColumn columnGWMRKM2;
+            
+            private global::System.Data.DataColumn columnGWZUAB2;
+            
+            private global::System.Data.DataColumn columnGWZUABART2;
+            
+            private global::System.Data.DataColumn columnGWBZGRS2;
+            
+            private global::System.Data.DataColumn columnGWAPKZVH2;
+            
+            private global::System.Data.DataColumn columnGWWERTVH2;
+            
+            private global::System.Data.DataColumn columnGWAPKZAK2;
+            
+            private global::System.Data.DataColumn columnGWWERTAK2;
+            
+            private global::System.Data.DataColumn columnGWAPKZKU2;
+            
+            private global::System.Data.DataColumn columnGWWERTKU2;
+            
+            private global::System.Data.DataColumn columnGWZENSUR3;
+            
+            private global::System.Data.DataColumn columnGWMRKM3;
+            
+            private global::System.Data.DataColumn columnGWZUAB3;
+            
+            private global::System.Data.DataColumn columnGWZUABART3;
+            
+            private global::System.Data.DataColumn columnGWBZGRS3;
+            
+            private global::System.Data.DataColumn columnGWAPKZVH3;
+            
+            private global::System.Data.DataColumn columnGWWERTVH3;
+            
+            private global::System.Data.DataColumn columnGWAPKZAK3;
+            
+            private global::System.Data.DataColumn columnGWWERTAK3;
+            
+            private global::System.Data.DataColumn columnGWAPKZKU3;
+            
+            private global::System.Data.DataColumn columnGWWERTKU3;
+            
+            private global::System.Data.DataColumn columnGWZENSUR4;
+            
+            private global::System.Data.DataColumn columnGWMRKM4;
+            
+            private global::System.Data.DataColumn columnGWZUAB4;
+            
+            private global::System.Data.DataColumn columnGWZUABART4;
+            
+            private global::System.Data.DataColumn columnGWBZGRS4;
+            
+            private global::System.Data.DataColumn columnGWAPKZVH4;
+            
+            private global::System.Data.DataColumn columnGWWERTVH4;
+            
+            private global::System.Data.DataColumn columnGWAPKZAK4;
+            
+            private global::System.Data.DataColumn columnGWWERTAK4;
+            
+            private global::System.Data.DataColumn columnGWAPKZKU4;
+            
+            private global::System.Data.DataColumn columnGWWERTKU4;
+            
+            private global::System.Data.DataColumn columnGWZENSUR5;
+            
+            private global::System.Data.DataColumn columnGWMRKM5;
+            
+            private global::System.Data.DataColumn columnGWZUAB5;
+            
+            private global::System.Data.DataColumn columnGWZUABART5;
+            
+            private global::System.Data.DataColumn columnGWBZGRS5;
+            
+            private global::System.Data.DataColumn columnGWAPKZVH5;
+            
+            private global::System.Data.DataColumn columnGWWERTVH5;
+            
+            private global::System.Data.DataColumn columnGWAPKZAK5;
+            
+            private global::System.Data.DataColumn columnGWWERTAK5;
+            
+            private global::System.Data.DataColumn columnGWAPKZKU5;
+            
+            private global::System.Data.DataColumn columnGWWERTKU5;
+            
+            private global::System.Data.DataColumn columnGWZENSUR6;
+            
+            private global::System.Data.DataColumn columnGWMRKM6;
+            
+            private global::System.Data.DataColumn columnGWZUAB6;
+            
+            private global::System.Data.DataColumn columnGWZUABART6;
+            
+            private global::System.Data.DataColumn columnGWBZGRS6;
+            
+            private global::System.Data.DataColumn columnGWAPKZVH6;
+            
+            private global::System.Data.DataColumn columnGWWERTVH6;
+            
+            private global::System.Data.DataColumn columnGWAPKZAK6;
+            
+            private global::System.Data.DataColumn columnGWWERTAK6;
+            
+            private global::System.Data.DataColumn columnGWAPKZKU6;
+            
+            private global::System.Data.DataColumn columnGWWERTKU6;
+            
+            private global::System.Data.DataColumn columnGWAENDZL;
+            
+            private global::System.Data.DataColumn columnGWAENDBEN;
+            
+            private global::System.Data.DataColumn columnGWAENDDAT;
+            
+            private global::System.Data.DataColumn columnGWNEUBEN;
+            
+            private global::System.Data.DataColumn columnGWNEUDAT;
+            
+            private global::System.Data.DataColumn columnGWFILLER;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public GWERTDataTable() {
+                this.TableName = "GWERT";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event GWERTRowChangeEventHandler GWERTRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event GWERTRowChangeEventHandler GWERTRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event GWERTRowChangeEventHandler GWERTRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event GWERTRowChangeEventHandler GWERTRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -399,6 +588,69 @@ namespace KA41ZENVAREL {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public void RemoveGWERTRow(GWERTRow row) {
                 this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                SETKA41ZENVAREL ds = new SETKA41ZENVAREL();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "GWERTDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
     }

@@ -10,6 +10,247 @@ namespace KA41ZENVAREL {
         ///</summary>
         public partial class WAFARBENDataTable : global::System.Data.TypedTableBase<WAFARBENRow> {
             
+            private global::System.Data.DataColumn columnWAFMANDANT;
+            
+            private global::System.Data.DataColumn columnWAFKUNDNR;
+            
+            private global::System.Data.DataColumn columnWAFWERK;
+            
+            private global::System.Data.DataColumn columnWAFABT;
+            
+            private global::System.Data.DataColumn columnWAFART;
+            
+            private global::System.Data.DataColumn columnWAFVAR;
+            
+            private global::System.Data.DataColumn columnWAFZUART;
+            
+            private global::System.Data.DataColumn columnWAFZUSATZ;
+            
+            private global::System.Data.DataColumn columnWAFCOLORIT;
+            
+            private global::System.Data.DataColumn columnWAFSTATUS;
+            
+            private global::System.Data.DataColumn columnWAFSFKZ;
+            
+            private global::System.Data.DataColumn columnWAFBEZ;
+            
+            private global::System.Data.DataColumn columnWAFTEXTSCHL;
+            
+            private global::System.Data.DataColumn columnWAFFKARTNR;
+            
+            private global::System.Data.DataColumn columnWAFROHFARBE;
+            
+            private global::System.Data.DataColumn columnWAFMUDESS;
+            
+            private global::System.Data.DataColumn columnWAFUNIFARB;
+            
+            private global::System.Data.DataColumn columnWAFVGRQM;
+            
+            private global::System.Data.DataColumn columnWAFVOLU;
+            
+            private global::System.Data.DataColumn columnWAFZTWAHL;
+            
+            private global::System.Data.DataColumn columnWAFRAPPH;
+            
+            private global::System.Data.DataColumn columnWAFRAPPB;
+            
+            private global::System.Data.DataColumn columnWAFRUESTGRP;
+            
+            private global::System.Data.DataColumn columnWAFPRUEFGRP;
+            
+            private global::System.Data.DataColumn columnWAFSCHABANZ;
+            
+            private global::System.Data.DataColumn columnWAFUSCHABANZ;
+            
+            private global::System.Data.DataColumn columnWAFFDVF;
+            
+            private global::System.Data.DataColumn columnWAFPRGRP;
+            
+            private global::System.Data.DataColumn columnWAFGRPBEZ;
+            
+            private global::System.Data.DataColumn columnWAFPREIS;
+            
+            private global::System.Data.DataColumn columnWAFZUABPR;
+            
+            private global::System.Data.DataColumn columnWAFZUABAB;
+            
+            private global::System.Data.DataColumn columnWAFNFART;
+            
+            private global::System.Data.DataColumn columnWAFWERT;
+            
+            private global::System.Data.DataColumn columnWAFKZPA;
+            
+            private global::System.Data.DataColumn columnWAFZUABVH;
+            
+            private global::System.Data.DataColumn columnWAFZUABAK;
+            
+            private global::System.Data.DataColumn columnWAFZUABKU;
+            
+            private global::System.Data.DataColumn columnWAFZUABPROZ;
+            
+            private global::System.Data.DataColumn columnWAFEZUSTAND1;
+            
+            private global::System.Data.DataColumn columnWAFEZUSTAND2;
+            
+            private global::System.Data.DataColumn columnWAFEZUSTAND3;
+            
+            private global::System.Data.DataColumn columnWAFEZUSTAND4;
+            
+            private global::System.Data.DataColumn columnWAFEZUSTAND5;
+            
+            private global::System.Data.DataColumn columnWAFEZUSTAND6;
+            
+            private global::System.Data.DataColumn columnWAFEZUSTAND7;
+            
+            private global::System.Data.DataColumn columnWAFEZUSTAND8;
+            
+            private global::System.Data.DataColumn columnWAFEZUSTAND9;
+            
+            private global::System.Data.DataColumn columnWAFEZUSTAND10;
+            
+            private global::System.Data.DataColumn columnWAFFA;
+            
+            private global::System.Data.DataColumn columnWAFGA;
+            
+            private global::System.Data.DataColumn columnWAFQA;
+            
+            private global::System.Data.DataColumn columnWAFQPKTH;
+            
+            private global::System.Data.DataColumn columnWAFQPKTLH;
+            
+            private global::System.Data.DataColumn columnWAFLOAN;
+            
+            private global::System.Data.DataColumn columnWAFLBAN;
+            
+            private global::System.Data.DataColumn columnWAFLPAN;
+            
+            private global::System.Data.DataColumn columnWAFABKZAN;
+            
+            private global::System.Data.DataColumn columnWAFPKL;
+            
+            private global::System.Data.DataColumn columnWAFVBBRT;
+            
+            private global::System.Data.DataColumn columnWAFBRTTOLPL;
+            
+            private global::System.Data.DataColumn columnWAFBRTTOLMI;
+            
+            private global::System.Data.DataColumn columnWAFVBGRQM;
+            
+            private global::System.Data.DataColumn columnWAFVBGRLFD;
+            
+            private global::System.Data.DataColumn columnWAFGWTOLPL;
+            
+            private global::System.Data.DataColumn columnWAFGWTOLMIN;
+            
+            private global::System.Data.DataColumn columnWAFVBFDDIK;
+            
+            private global::System.Data.DataColumn columnWAFFDKTOLPL;
+            
+            private global::System.Data.DataColumn columnWAFFDKTOLMI;
+            
+            private global::System.Data.DataColumn columnWAFVBFDDIS;
+            
+            private global::System.Data.DataColumn columnWAFFDSTOLPL;
+            
+            private global::System.Data.DataColumn columnWAFFDSTOLMI;
+            
+            private global::System.Data.DataColumn columnWAFLAEAEND;
+            
+            private global::System.Data.DataColumn columnWAFGWVERL;
+            
+            private global::System.Data.DataColumn columnWAFRESTSCHL;
+            
+            private global::System.Data.DataColumn columnWAFPHWERTMI;
+            
+            private global::System.Data.DataColumn columnWAFPHWERTMA;
+            
+            private global::System.Data.DataColumn columnWAFWEISSGRD;
+            
+            private global::System.Data.DataColumn columnWAFNETZFVON;
+            
+            private global::System.Data.DataColumn columnWAFNETZFBIS;
+            
+            private global::System.Data.DataColumn columnWAFNETZFSEK;
+            
+            private global::System.Data.DataColumn columnWAFRSSFTRKV;
+            
+            private global::System.Data.DataColumn columnWAFRSSFTRKB;
+            
+            private global::System.Data.DataColumn columnWAFRSSFTRSV;
+            
+            private global::System.Data.DataColumn columnWAFRSSFTRSB;
+            
+            private global::System.Data.DataColumn columnWAFUNIFAEH;
+            
+            private global::System.Data.DataColumn columnWAFFADGERAD;
+            
+            private global::System.Data.DataColumn columnWAFMUSTFRB;
+            
+            private global::System.Data.DataColumn columnWAFVORB;
+            
+            private global::System.Data.DataColumn columnWAFNACHB;
+            
+            private global::System.Data.DataColumn columnWAFMU;
+            
+            private global::System.Data.DataColumn columnWAFMURLOD;
+            
+            private global::System.Data.DataColumn columnWAFMUPROD;
+            
+            private global::System.Data.DataColumn columnWAFMUCTOD;
+            
+            private global::System.Data.DataColumn columnWAFMUDTRL;
+            
+            private global::System.Data.DataColumn columnWAFMUBIRL;
+            
+            private global::System.Data.DataColumn columnWAFHUNGLFM;
+            
+            private global::System.Data.DataColumn columnWAFHUNGQM;
+            
+            private global::System.Data.DataColumn columnWAFHUNBRT;
+            
+            private global::System.Data.DataColumn columnWAFHUNFDK;
+            
+            private global::System.Data.DataColumn columnWAFHUNFDS;
+            
+            private global::System.Data.DataColumn columnWAFLMANRKRS;
+            
+            private global::System.Data.DataColumn columnWAFLMALFDNR;
+            
+            private global::System.Data.DataColumn columnWAFLMAPOS;
+            
+            private global::System.Data.DataColumn columnWAFLODKRS;
+            
+            private global::System.Data.DataColumn columnWAFLODLFD;
+            
+            private global::System.Data.DataColumn columnWAFLODPOS;
+            
+            private global::System.Data.DataColumn columnWAFKZDUMCOL;
+            
+            private global::System.Data.DataColumn columnWAFPSEUDOCOL;
+            
+            private global::System.Data.DataColumn columnWAFPRFSCHL;
+            
+            private global::System.Data.DataColumn columnWAFFILLER;
+            
+            private global::System.Data.DataColumn columnWAFAENDZL;
+            
+            private global::System.Data.DataColumn columnWAFAENDBEN;
+            
+            private global::System.Data.DataColumn columnWAFAENDDAT;
+            
+            private global::System.Data.DataColumn columnWAFNEUBEN;
+            
+            private global::System.Data.DataColumn columnWAFNEUDAT;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public WAFARBENDataTable() {
+                this.TableName = "WAFARBEN";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Data.DataTable CreateInstance() {
