@@ -33,6 +33,7 @@ namespace KA41ZENVAREL.Tests
         [InlineData("new")]
         [InlineData("DataSet.Clone")]
         [InlineData("BinaryFormatter")]
+        [InlineData("DataTable.Copy")]
         public void ColumnPropertiesReturnTheTablesOwnColumns(string how)
         {
             var ds = new SETKA41ZENVAREL();
@@ -50,6 +51,11 @@ namespace KA41ZENVAREL.Tests
             {
                 wastke = BinaryRoundTrip(wastke);
                 bastga = BinaryRoundTrip(bastga);
+            }
+            else if (how == "DataTable.Copy")
+            {
+                wastke = (SETKA41ZENVAREL.WASTKEDataTable)wastke.Copy();
+                bastga = (SETKA41ZENVAREL.BASTGADataTable)bastga.Copy();
             }
             Assert.Same(wastke.Columns["WAKMANDANT"], wastke.WAKMANDANTColumn);
             DataColumn[] properties =
